@@ -1,0 +1,372 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+
+namespace EvbeVel
+{
+    /// <summary>
+    /// Runs queued delegates one at a time, in queue order, on a single background thread that is
+    /// started on construction and restarted by the next enqueue once it has exited.
+    /// </summary>
+    public class AsyncDelegateQueue : IDisposable
+    {
+        private int resetting;
+
+        private int firingRunning;
+
+        private Thread firingThread;
+
+        public struct QueueItem
+        {
+            public MulticastDelegate _del;
+            public object[] _args;
+
+            public QueueItem(MulticastDelegate del, object[] args)
+            {
+                _del = del;
+                _args = args;
+            }
+        }
+
+        private ThreadPriority threadPriority = ThreadPriority.Normal;
+
+        private object queueSync;
+
+        private AutoResetEvent queueEvent;
+
+        private string queueName;
+
+        private List<QueueItem> callQueue;
+
+        bool FiringRunning
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get
+            {
+                // Compare-exchange of 0 with 0 never changes the field; it is used only as an
+                // atomic read of the flag.
+                int lval0 = Interlocked.CompareExchange(ref firingRunning, 0, 0);
+                GC.KeepAlive(this);
+                return (lval0 != 0);
+            }
+
+            [param: MarshalAs(UnmanagedType.U1)]
+            set
+            {
+                Interlocked.Exchange(ref firingRunning, value ? 1 : 0);
+                GC.KeepAlive(this);
+            }
+        }
+
+        public bool Resetting
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get
+            {
+                int lval3 = Interlocked.CompareExchange(ref resetting, 0, 0);
+                GC.KeepAlive(this);
+                return (lval3 != 0);
+            }
+
+            [param: MarshalAs(UnmanagedType.U1)]
+            set
+            {
+                Interlocked.Exchange(ref resetting, value ? 1 : 0);
+                GC.KeepAlive(this);
+            }
+        }
+
+        public AsyncDelegateQueue(string name)
+        {
+            // The lock object is a fresh string built from the current tick count, so each queue
+            // normally locks on its own instance.
+            this.queueSync = DateTime.Now.Ticks.ToString();
+            this.queueName = name;
+            this.threadPriority = ThreadPriority.Normal;
+            Interlocked.Exchange(ref resetting, 0);
+            GC.KeepAlive(this);
+            this.callQueue = new List<QueueItem>();
+            this.queueEvent = new AutoResetEvent(false);
+            // The flag is set before the thread starts, because the thread procedure checks it
+            // once on entry and would return at once if it were still 0.
+            Interlocked.Exchange(ref firingRunning, 1);
+            GC.KeepAlive(this);
+            this.StartThread();
+        }
+
+        void DoTerminateFiringThread()
+        {
+            Interlocked.Exchange(ref firingRunning, 0);
+            GC.KeepAlive(this);
+        }
+
+        void TerminateFiringThread()
+        {
+            Interlocked.Exchange(ref firingRunning, 0);
+            GC.KeepAlive(this);
+        }
+
+        public ThreadPriority Priority
+        {
+            get
+            {
+                return this.threadPriority;
+            }
+            set
+            {
+                this.threadPriority = value;
+                // Any failure to apply the new priority to a running thread is swallowed, and the
+                // value is still used for the next thread that gets started.
+                try
+                {
+                    if (FiringRunning)
+                    {
+                        Thread thread0 = firingThread;
+                        if (thread0 != null)
+                        {
+                            thread0.Priority = this.threadPriority;
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                GC.KeepAlive(this);
+            }
+        }
+
+        public string Name
+        {
+            set
+            {
+                this.queueName = value;
+                try
+                {
+                    if (FiringRunning && this.firingThread != null)
+                    {
+                        string text0;
+                        if (this.queueName == null)
+                        {
+                            text0 = "AsyncDelegateQueue";
+                        }
+                        else
+                        {
+                            text0 = this.queueName;
+                        }
+                        // Only a running thread is renamed; a later started thread takes its name
+                        // from queueName in StartThread.
+                        this.firingThread.Name = text0;
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                GC.KeepAlive(this);
+            }
+            get
+            {
+                return this.queueName;
+            }
+        }
+
+        public void Queue(QueueItem item)
+        {
+            Monitor.Enter(this.queueSync);
+            try
+            {
+                // A new thread is started if the earlier one has exited, so a queue whose worker
+                // has stopped comes back to life on the next enqueue.
+                this.StartThread();
+                this.callQueue.Add(item);
+                // The event is set while the lock is held, so the worker cannot miss an item that
+                // has been added.
+                this.queueEvent.Set();
+            }
+            finally
+            {
+                Monitor.Exit(this.queueSync);
+            }
+            GC.KeepAlive(this);
+        }
+
+        public void Queue(MulticastDelegate del, params object[] args)
+        {
+            QueueItem qi = new QueueItem();
+            qi._del = del; qi._args = args;
+            this.Queue(qi);
+            GC.KeepAlive(this);
+        }
+
+        public void QueueOnTop(QueueItem item)
+        {
+            Monitor.Enter(this.queueSync);
+            try
+            {
+                this.StartThread();
+                // Putting the item at index 0 makes it run before all pending items, but never
+                // interrupts the call that is already running.
+                this.callQueue.Insert(0, item);
+                this.queueEvent.Set();
+            }
+            finally
+            {
+                Monitor.Exit(this.queueSync);
+            }
+            GC.KeepAlive(this);
+        }
+
+        public void QueueOnTop(MulticastDelegate del, params object[] args)
+        {
+            QueueItem qi = new QueueItem();
+            qi._del = del; qi._args = args;            
+            this.QueueOnTop(qi);
+            GC.KeepAlive(this);
+        }
+
+        private void StartThread()
+        {
+            // Monitor is reentrant, so calling this from Queue while the lock is already held is
+            // allowed.
+            Monitor.Enter(this.queueSync);
+            try
+            {
+                Thread thread0 = this.firingThread;
+                // A dead or missing thread is replaced; a live thread is reused, so at most one
+                // worker is started per queue at a time.
+                if (thread0 == null || !thread0.IsAlive)
+                {
+                    this.firingThread = new Thread(new ThreadStart(this.FiringThreadProc));
+                    string text0;
+                    if (this.queueName == null)
+                    {
+                        text0 = "AsyncDelegateQueue";
+                    }
+                    else
+                    {
+                        text0 = this.queueName;
+                    }
+                    this.firingThread.Name = text0;
+                    ThreadPriority threadPriority0 = this.threadPriority;
+                    this.firingThread.Priority = threadPriority0;
+                    this.firingThread.Start();
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this.queueSync);
+            }
+            GC.KeepAlive(this);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        private bool CallsInQueue()
+        {
+            Monitor.Enter(this.queueSync);
+            bool result;
+            try
+            {
+                bool flag0 = this.callQueue.Count > 0 ? true : false;
+                GC.KeepAlive(this);
+                result = flag0;
+            }
+            finally
+            {
+                Monitor.Exit(this.queueSync);
+            }
+            return result;
+        }
+
+        private void FireNextCall()
+        {
+            QueueItem qi = new QueueItem();
+            bool flag0 = false;
+            Monitor.Enter(this.queueSync);
+            try
+            {
+                // CallsInQueue takes the same lock again from inside this lock, which is allowed
+                // because Monitor is reentrant.
+                if (this.CallsInQueue())
+                {
+                    qi = this.callQueue[0];
+                    this.callQueue.RemoveAt(0);
+                    flag0 = true;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this.queueSync);
+            }
+            // The delegate runs outside the lock, so a callback may enqueue further items without
+            // deadlocking.
+            try
+            {
+                if (flag0 == true)
+                {
+                    MulticastDelegate del = qi._del;
+                    if (del != null)
+                    {
+                        // DynamicInvoke wraps a callback exception in TargetInvocationException;
+                        // it is only written to the console, and the loop goes on with the next
+                        // item.
+                        del.DynamicInvoke(qi._args);
+                    }
+                }
+            }
+            
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.ToString());
+            }
+            GC.KeepAlive(this);
+        }
+
+        private void FiringThreadProc()
+        {
+            if (this.FiringRunning)
+            {
+                do
+                {
+                    // The 50 ms timeout makes the loop re-check FiringRunning, so clearing the
+                    // flag stops the thread within about 50 ms after its current batch.
+                    if (this.queueEvent.WaitOne(50, false) && this.CallsInQueue())
+                    {
+                        // Everything queued, including items added during the batch, is drained
+                        // before the worker waits again.
+                        do
+                        {
+                            this.FireNextCall();
+                        }
+                        while (CallsInQueue());
+                    }
+                }
+                while (this.FiringRunning);
+            }
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        {
+            // Both branches only clear the running flag; the worker exits after its current wait
+            // or batch, and items still in the queue are left unrun.
+            if (A_0)
+            {
+                Interlocked.Exchange(ref firingRunning, 0);
+                GC.KeepAlive(this);
+            }
+            else
+            {
+                Interlocked.Exchange(ref firingRunning, 0);
+                GC.KeepAlive(this);
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);
+        }
+    }
+}
