@@ -338,11 +338,11 @@ namespace EvbeVel
 				for(;;)
 				{
 					cAppInfo = myEnumerator.Current as SYNEVELApplicationInfo;
-					// Any entry with a null name, text or handle throws, which can happen after a
-					// failed parse in the string constructor.
-					if(cAppInfo.m_strApplicationName.Equals(a_cAppInfo.m_strApplicationName) 
-						&& cAppInfo.m_strWindowText.Equals(a_cAppInfo.m_strWindowText)
-						&& cAppInfo.m_strWindowHandle.Equals(a_cAppInfo.m_strWindowHandle))
+					// The static String.Equals accepts nulls, so entries left half-built by a
+					// failed parse in the string constructor compare without throwing.
+					if(String.Equals(cAppInfo.m_strApplicationName, a_cAppInfo.m_strApplicationName) 
+						&& String.Equals(cAppInfo.m_strWindowText, a_cAppInfo.m_strWindowText)
+						&& String.Equals(cAppInfo.m_strWindowHandle, a_cAppInfo.m_strWindowHandle))
 					{
 						break;
 					}

@@ -117,8 +117,7 @@ namespace EvbeVel
 				}
 				if ( myEnumerator.MoveNext() )
 				{
-					// Without a ':' the domain stays null, and Equals and CCGetItemIndex then fail
-					// on m_cstrDomain.Equals.
+					// Without a ':' the domain stays null.
 					m_cstrDomain = System.Convert.ToString(myEnumerator.Current);
 				}
 			}
@@ -201,7 +200,7 @@ namespace EvbeVel
 				SYNEVELClientAddress sourceAddress = a_Compare as SYNEVELClientAddress;
 				// GetHashCode is not overridden, so hash-based collections will not treat equal
 				// addresses as the same key.
-				if ( sourceAddress.m_lWsId == m_lWsId && sourceAddress.m_cstrDomain.Equals(m_cstrDomain))
+				if ( sourceAddress.m_lWsId == m_lWsId && String.Equals(sourceAddress.m_cstrDomain, m_cstrDomain))
 				{
 					return true;
 				}

@@ -323,9 +323,9 @@ namespace EvbeVel
 				for(;;)
 				{
 					cAddress = myEnumerator.Current as SYNEVELClientAddress;
-					// Calls Equals on the stored domain, so an entry with a null domain throws
-					// here.
-					if(cAddress.m_cstrDomain.Equals(a_cmClientAddress.m_cstrDomain) && (cAddress.m_lWsId == a_cmClientAddress.m_lWsId))
+					// The static String.Equals accepts nulls, so an entry with a null domain is
+					// compared without throwing.
+					if(String.Equals(cAddress.m_cstrDomain, a_cmClientAddress.m_cstrDomain) && (cAddress.m_lWsId == a_cmClientAddress.m_lWsId))
 					{
 						break;
 					}

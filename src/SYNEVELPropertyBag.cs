@@ -177,6 +177,27 @@ namespace EvbeVel
 
 		#endregion //SYNEVELPropertyBag Management
 
+		#region [ Private Functions ]
+
+		/// <summary>
+		/// To get the SYNEVELProperty with the given name, or null
+		/// </summary>
+		/// <param name="a_PropertyName"></param>
+		/// <returns></returns>
+		private SYNEVELProperty CCGetItemByName(string a_PropertyName)
+		{
+			foreach (SYNEVELProperty Prop in this._List)
+			{
+				if (String.Equals(Prop.m_Name, a_PropertyName))
+				{
+					return Prop;
+				}
+			}
+			return null;
+		}
+
+		#endregion //Private Functions
+
 	}
 
 }
