@@ -11,15 +11,13 @@ namespace EvbeVel.Tests
 			SYNEVELAddressBag cBag = new SYNEVELAddressBag();
 			SYNEVELClientAddress cFirst = new SYNEVELClientAddress("1:a");
 			cBag.CCMAdd(cFirst);
+			cFirst.m_cstrDomain = "changed";
 			cBag.CCMAdd("b", 2);
 			cBag.CCMAdd("1:a;");
 			SYNEVELAddressBag cOther = new SYNEVELAddressBag();
 			cOther.CCMAdd("2:b");
 			cOther.CCMAdd("3:c");
 			Assert.Equal(0, cBag.CCMAdd(cOther));
-			Assert.Equal("1:a;2:b;3:c", cBag.CCMToString());
-
-			cFirst.m_cstrDomain = "changed";
 			Assert.Equal("1:a;2:b;3:c", cBag.CCMToString());
 			Assert.Equal(-41, cBag.CCMAdd((SYNEVELAddressBag)null));
 		}
