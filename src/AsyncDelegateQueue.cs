@@ -250,6 +250,9 @@ namespace EvbeVel
                     this.firingThread.Name = text0;
                     ThreadPriority threadPriority0 = this.threadPriority;
                     this.firingThread.Priority = threadPriority0;
+                    // A background worker does not keep the process alive when the owner never
+                    // calls Dispose.
+                    this.firingThread.IsBackground = true;
                     this.firingThread.Start();
                 }
             }

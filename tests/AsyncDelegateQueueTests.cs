@@ -18,14 +18,14 @@ namespace EvbeVel.Tests
 			using (AsyncDelegateQueue cQueue = new AsyncDelegateQueue("Lab queue"))
 			{
 				cQueue.Priority = ThreadPriority.BelowNormal;
-				Action<string> Record = s => cRun.Add(s + "@" + Thread.CurrentThread.Name + "@" + Thread.CurrentThread.Priority);
+				Action<string> Record = s => cRun.Add(s + "@" + Thread.CurrentThread.Name + "@" + Thread.CurrentThread.Priority + "@" + Thread.CurrentThread.IsBackground);
 				cQueue.Queue(Record, "a");
 				cQueue.Queue(Record, "b");
 				cQueue.Queue(Record, "c");
 				cQueue.Queue(new Func<bool>(cDone.Set));
 				Assert.True(cDone.WaitOne(Timeout));
 			}
-			Assert.Equal(new[] { "a@Lab queue@BelowNormal", "b@Lab queue@BelowNormal", "c@Lab queue@BelowNormal" }, cRun);
+			Assert.Equal(new[] { "a@Lab queue@BelowNormal@True", "b@Lab queue@BelowNormal@True", "c@Lab queue@BelowNormal@True" }, cRun);
 		}
 
 		[Fact]
