@@ -47,9 +47,9 @@ namespace EvbeVel
             {
                 // Compare-exchange of 0 with 0 never changes the field; it is used only as an
                 // atomic read of the flag.
-                int lval0 = Interlocked.CompareExchange(ref firingRunning, 0, 0);
+                int running = Interlocked.CompareExchange(ref firingRunning, 0, 0);
                 GC.KeepAlive(this);
-                return (lval0 != 0);
+                return (running != 0);
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
@@ -65,9 +65,9 @@ namespace EvbeVel
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                int lval3 = Interlocked.CompareExchange(ref resetting, 0, 0);
+                int value = Interlocked.CompareExchange(ref resetting, 0, 0);
                 GC.KeepAlive(this);
-                return (lval3 != 0);
+                return (value != 0);
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
@@ -123,10 +123,10 @@ namespace EvbeVel
                 {
                     if (FiringRunning)
                     {
-                        Thread thread0 = firingThread;
-                        if (thread0 != null)
+                        Thread thread = firingThread;
+                        if (thread != null)
                         {
-                            thread0.Priority = this.threadPriority;
+                            thread.Priority = this.threadPriority;
                         }
                     }
                 }
@@ -146,18 +146,18 @@ namespace EvbeVel
                 {
                     if (FiringRunning && this.firingThread != null)
                     {
-                        string text0;
+                        string threadName;
                         if (this.queueName == null)
                         {
-                            text0 = "AsyncDelegateQueue";
+                            threadName = "AsyncDelegateQueue";
                         }
                         else
                         {
-                            text0 = this.queueName;
+                            threadName = this.queueName;
                         }
                         // Only a running thread is renamed; a later started thread takes its name
                         // from queueName in StartThread.
-                        this.firingThread.Name = text0;
+                        this.firingThread.Name = threadName;
                     }
                 }
                 catch (Exception)
@@ -193,9 +193,7 @@ namespace EvbeVel
 
         public void Queue(MulticastDelegate del, params object[] args)
         {
-            QueueItem qi = new QueueItem();
-            qi._del = del; qi._args = args;
-            this.Queue(qi);
+            this.Queue(new QueueItem(del, args));
             GC.KeepAlive(this);
         }
 
@@ -219,9 +217,7 @@ namespace EvbeVel
 
         public void QueueOnTop(MulticastDelegate del, params object[] args)
         {
-            QueueItem qi = new QueueItem();
-            qi._del = del; qi._args = args;            
-            this.QueueOnTop(qi);
+            this.QueueOnTop(new QueueItem(del, args));
             GC.KeepAlive(this);
         }
 
@@ -232,24 +228,23 @@ namespace EvbeVel
             Monitor.Enter(this.queueSync);
             try
             {
-                Thread thread0 = this.firingThread;
+                Thread thread = this.firingThread;
                 // A dead or missing thread is replaced; a live thread is reused, so at most one
                 // worker is started per queue at a time.
-                if (thread0 == null || !thread0.IsAlive)
+                if (thread == null || !thread.IsAlive)
                 {
                     this.firingThread = new Thread(new ThreadStart(this.FiringThreadProc));
-                    string text0;
+                    string threadName;
                     if (this.queueName == null)
                     {
-                        text0 = "AsyncDelegateQueue";
+                        threadName = "AsyncDelegateQueue";
                     }
                     else
                     {
-                        text0 = this.queueName;
+                        threadName = this.queueName;
                     }
-                    this.firingThread.Name = text0;
-                    ThreadPriority threadPriority0 = this.threadPriority;
-                    this.firingThread.Priority = threadPriority0;
+                    this.firingThread.Name = threadName;
+                    this.firingThread.Priority = this.threadPriority;
                     // A background worker does not keep the process alive when the owner never
                     // calls Dispose.
                     this.firingThread.IsBackground = true;
@@ -270,9 +265,8 @@ namespace EvbeVel
             bool result;
             try
             {
-                bool flag0 = this.callQueue.Count > 0 ? true : false;
+                result = this.callQueue.Count > 0;
                 GC.KeepAlive(this);
-                result = flag0;
             }
             finally
             {
@@ -284,7 +278,7 @@ namespace EvbeVel
         private void FireNextCall()
         {
             QueueItem qi = new QueueItem();
-            bool flag0 = false;
+            bool hasItem = false;
             Monitor.Enter(this.queueSync);
             try
             {
@@ -294,7 +288,7 @@ namespace EvbeVel
                 {
                     qi = this.callQueue[0];
                     this.callQueue.RemoveAt(0);
-                    flag0 = true;
+                    hasItem = true;
                 }
             }
             finally
@@ -305,7 +299,7 @@ namespace EvbeVel
             // deadlocking.
             try
             {
-                if (flag0 == true)
+                if (hasItem)
                 {
                     MulticastDelegate del = qi._del;
                     if (del != null)
@@ -349,11 +343,11 @@ namespace EvbeVel
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // Both branches only clear the running flag; the worker exits after its current wait
             // or batch, and items still in the queue are left unrun.
-            if (A_0)
+            if (disposing)
             {
                 Interlocked.Exchange(ref firingRunning, 0);
                 GC.KeepAlive(this);
