@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 
 namespace EvbeVel
@@ -42,39 +40,29 @@ namespace EvbeVel
 
         bool FiringRunning
         {
-            [return: MarshalAs(UnmanagedType.U1)]
             get
             {
                 // Compare-exchange of 0 with 0 never changes the field; it is used only as an
                 // atomic read of the flag.
-                int running = Interlocked.CompareExchange(ref firingRunning, 0, 0);
-                GC.KeepAlive(this);
-                return (running != 0);
+                return Interlocked.CompareExchange(ref firingRunning, 0, 0) != 0;
             }
 
-            [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 Interlocked.Exchange(ref firingRunning, value ? 1 : 0);
-                GC.KeepAlive(this);
             }
         }
 
         public bool Resetting
         {
-            [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                int value = Interlocked.CompareExchange(ref resetting, 0, 0);
-                GC.KeepAlive(this);
-                return (value != 0);
+                return Interlocked.CompareExchange(ref resetting, 0, 0) != 0;
             }
 
-            [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 Interlocked.Exchange(ref resetting, value ? 1 : 0);
-                GC.KeepAlive(this);
             }
         }
 
@@ -86,26 +74,22 @@ namespace EvbeVel
             this.queueName = name;
             this.threadPriority = ThreadPriority.Normal;
             Interlocked.Exchange(ref resetting, 0);
-            GC.KeepAlive(this);
             this.callQueue = new List<QueueItem>();
             this.queueEvent = new AutoResetEvent(false);
             // The flag is set before the thread starts, because the thread procedure checks it
             // once on entry and would return at once if it were still 0.
             Interlocked.Exchange(ref firingRunning, 1);
-            GC.KeepAlive(this);
             this.StartThread();
         }
 
         void DoTerminateFiringThread()
         {
             Interlocked.Exchange(ref firingRunning, 0);
-            GC.KeepAlive(this);
         }
 
         void TerminateFiringThread()
         {
             Interlocked.Exchange(ref firingRunning, 0);
-            GC.KeepAlive(this);
         }
 
         public ThreadPriority Priority
@@ -133,7 +117,6 @@ namespace EvbeVel
                 catch (Exception)
                 {
                 }
-                GC.KeepAlive(this);
             }
         }
 
@@ -163,7 +146,6 @@ namespace EvbeVel
                 catch (Exception)
                 {
                 }
-                GC.KeepAlive(this);
             }
             get
             {
@@ -188,13 +170,11 @@ namespace EvbeVel
             {
                 Monitor.Exit(this.queueSync);
             }
-            GC.KeepAlive(this);
         }
 
         public void Queue(MulticastDelegate del, params object[] args)
         {
             this.Queue(new QueueItem(del, args));
-            GC.KeepAlive(this);
         }
 
         public void QueueOnTop(QueueItem item)
@@ -212,13 +192,11 @@ namespace EvbeVel
             {
                 Monitor.Exit(this.queueSync);
             }
-            GC.KeepAlive(this);
         }
 
         public void QueueOnTop(MulticastDelegate del, params object[] args)
         {
             this.QueueOnTop(new QueueItem(del, args));
-            GC.KeepAlive(this);
         }
 
         private void StartThread()
@@ -255,10 +233,8 @@ namespace EvbeVel
             {
                 Monitor.Exit(this.queueSync);
             }
-            GC.KeepAlive(this);
         }
 
-        [return: MarshalAs(UnmanagedType.U1)]
         private bool CallsInQueue()
         {
             Monitor.Enter(this.queueSync);
@@ -266,7 +242,6 @@ namespace EvbeVel
             try
             {
                 result = this.callQueue.Count > 0;
-                GC.KeepAlive(this);
             }
             finally
             {
@@ -316,7 +291,6 @@ namespace EvbeVel
             {
                 Console.WriteLine(ex.ToString());
             }
-            GC.KeepAlive(this);
         }
 
         private void FiringThreadProc()
@@ -342,20 +316,17 @@ namespace EvbeVel
             }
         }
 
-        [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected virtual void Dispose(bool disposing)
         {
             // Both branches only clear the running flag; the worker exits after its current wait
             // or batch, and items still in the queue are left unrun.
             if (disposing)
             {
                 Interlocked.Exchange(ref firingRunning, 0);
-                GC.KeepAlive(this);
             }
             else
             {
                 Interlocked.Exchange(ref firingRunning, 0);
-                GC.KeepAlive(this);
             }
         }
 
@@ -363,7 +334,6 @@ namespace EvbeVel
         {
             Dispose(true);
             GC.SuppressFinalize(this);
-            GC.KeepAlive(this);
         }
     }
 }
