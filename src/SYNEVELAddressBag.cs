@@ -88,12 +88,12 @@ namespace EvbeVel
 		/// <summary>
 		/// A virtual function to add a group to the m_GroupList
 		/// </summary>
-		/// <param name="a_lGroupId"></param>
+		/// <param name="a_rrcGroup"></param>
 		/// <returns></returns>
-		public virtual int CCMAdd(SYNEVELGroup a_lGroupId)
+		public virtual int CCMAdd(SYNEVELGroup a_rrcGroup)
 		{
 			// Unlike address adds, groups are appended without any duplicate check.
-			m_GroupList.Add(a_lGroupId);
+			m_GroupList.Add(a_rrcGroup);
 			
 			return 0;
 		}
@@ -179,11 +179,11 @@ namespace EvbeVel
 		/// <summary>
 		/// CCMAddGroup
 		/// </summary>
-		/// <param name="a_lGroupId"></param>
+		/// <param name="a_lpcstrGroupId"></param>
 		/// <returns></returns>
-		public virtual int CCMAddGroup(string a_lGroupId)
+		public virtual int CCMAddGroup(string a_lpcstrGroupId)
 		{
-			SYNEVELGroup cGroup = new SYNEVELGroup(a_lGroupId);
+			SYNEVELGroup cGroup = new SYNEVELGroup(a_lpcstrGroupId);
 			this.CCMAdd(cGroup);
 			
 			return 0;

@@ -236,21 +236,21 @@ namespace EvbeVel
 		/// <summary>
 		/// To get the GroupData for a particular GroupName
 		/// </summary>
-		/// <param name="m_sGroupID"></param>
-		/// <param name="m_synevelGroupData"></param>
+		/// <param name="a_sGroupID"></param>
+		/// <param name="ar_synevelGroupData"></param>
 		/// <returns></returns>
-		public int CCMGetGroupData(string m_sGroupID, ref SYNEVELGroupData m_synevelGroupData)
+		public int CCMGetGroupData(string a_sGroupID, ref SYNEVELGroupData ar_synevelGroupData)
 		{
 			int i = -1;
 			// A temporary group carrying only the id is built so that the same index lookup used
 			// by CCMAdd can be reused.
-			SYNEVELGroup Group = new SYNEVELGroup(m_sGroupID);
+			SYNEVELGroup Group = new SYNEVELGroup(a_sGroupID);
 			i = CCGetItemIndex(Group);
 			if(i != -1)
 			{
 				// The stored SYNEVELGroupData object itself is handed back, so changes the caller
 				// makes apply to the group in the bag.
-				m_synevelGroupData = (m_list[i] as SYNEVELGroup).m_synevelGroupData;
+				ar_synevelGroupData = (m_list[i] as SYNEVELGroup).m_synevelGroupData;
 				return 0;
 			}
 
@@ -260,20 +260,20 @@ namespace EvbeVel
 		/// <summary>
 		/// To get the GroupData of a BrowserGROUP
 		/// </summary>
-		/// <param name="m_sGroupID"></param>
-		/// <param name="m_synevelGroupData"></param>
+		/// <param name="a_strBrowserGroup"></param>
+		/// <param name="ar_synevelGroupData"></param>
 		/// <returns></returns>
-		public int CCMGetBrowserGroupData(string m_sGroupID, ref SYNEVELGroupData m_synevelGroupData)
+		public int CCMGetBrowserGroupData(string a_strBrowserGroup, ref SYNEVELGroupData ar_synevelGroupData)
 		{
 			int i = -1;
 			SYNEVELGroup Group = new SYNEVELGroup();
 			// Here the match is on BrowserGroup, not on the id; the temporary group has an empty
 			// id and only carries the browser group name.
-			Group.m_synevelGroupData.BrowserGroup = m_sGroupID;
+			Group.m_synevelGroupData.BrowserGroup = a_strBrowserGroup;
 			i = CCGetBrowserItemIndex(Group);
 			if(i != -1)
 			{
-				m_synevelGroupData = (m_list[i] as SYNEVELGroup).m_synevelGroupData;
+				ar_synevelGroupData = (m_list[i] as SYNEVELGroup).m_synevelGroupData;
 				return 0;
 			}
 
@@ -330,11 +330,11 @@ namespace EvbeVel
 			System.Collections.IEnumerator myEnumerator = m_list.GetEnumerator();
 			if(myEnumerator.MoveNext())
 			{
-				SYNEVELGroup	cAddress;
+				SYNEVELGroup	cGroup;
 				for(;;)
 				{
-					cAddress = myEnumerator.Current as SYNEVELGroup;
-					if(cAddress.m_sGroupID.Equals(a_rrcGroup.m_sGroupID))
+					cGroup = myEnumerator.Current as SYNEVELGroup;
+					if(cGroup.m_sGroupID.Equals(a_rrcGroup.m_sGroupID))
 					{
 						break;
 					}
@@ -345,7 +345,7 @@ namespace EvbeVel
 				}
 				// IndexOf uses reference equality on the element just found, so it returns that
 				// element's own position.
-				return m_list.IndexOf(cAddress);
+				return m_list.IndexOf(cGroup);
 			}
 
 			return -1;
@@ -359,14 +359,14 @@ namespace EvbeVel
 			{
 				if(myEnumerator.MoveNext())
 				{
-					SYNEVELGroup	cAddress;
+					SYNEVELGroup	cGroup;
 					for(;;)
 					{
-						cAddress = myEnumerator.Current as SYNEVELGroup;
+						cGroup = myEnumerator.Current as SYNEVELGroup;
 						// Groups with no BrowserGroup set are skipped, so a null name in the probe
 						// never matches.
-						if(cAddress.m_synevelGroupData.BrowserGroup != null)
-						if(cAddress.m_synevelGroupData.BrowserGroup.Equals(a_rrcGroup.m_synevelGroupData.BrowserGroup))
+						if(cGroup.m_synevelGroupData.BrowserGroup != null)
+						if(cGroup.m_synevelGroupData.BrowserGroup.Equals(a_rrcGroup.m_synevelGroupData.BrowserGroup))
 						{
 							 break;
 						}
@@ -375,7 +375,7 @@ namespace EvbeVel
 							return -1;
 						}
 					}
-					return m_list.IndexOf(cAddress);
+					return m_list.IndexOf(cGroup);
 				}
 			}
 			return -1;
