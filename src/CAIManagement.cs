@@ -63,38 +63,37 @@ namespace EvbeVel
 			m_strApplicationName = a_strSource;
 			try
 			{
-				int			iEnd;
-				string		stemp;
+				int			iAppMarker;
+				string		strAfterText;
 				// The source is expected as "text¤|¤app#|#handle&|&pid". The text is what comes
 				// before ¤|¤, the app name lies between ¤|¤ and #|#, the handle between #|# and
 				// &|&, and the pid follows.
-				string		s1 = "¤|¤";
-				string		s2 = "#|#";
-				string		s3 = "&|&";
-				stemp = null;
-				iEnd = a_strSource.IndexOf(s1);
-				int			iStart = a_strSource.IndexOf(s2);
-				int			iEnd1 = a_strSource.IndexOf(s3);
+				string		strAppMarker = "¤|¤";
+				string		strHandleMarker = "#|#";
+				string		strPidMarker = "&|&";
+				strAfterText = null;
+				iAppMarker = a_strSource.IndexOf(strAppMarker);
+				int			iHandleMarker = a_strSource.IndexOf(strHandleMarker);
+				int			iPidMarker = a_strSource.IndexOf(strPidMarker);
 				// The &|& marker is not checked here; if it is missing, Substring throws and the
 				// catch leaves the fields partly filled.
-				if(iEnd != -1 && iStart != -1)
+				if(iAppMarker != -1 && iHandleMarker != -1)
 				{
-					stemp = a_strSource.Substring(s1.Length + iEnd);
-					int			iNameEnd = stemp.IndexOf(s2);
-					int			iEndc = stemp.Length - iNameEnd;
+					strAfterText = a_strSource.Substring(strAppMarker.Length + iAppMarker);
+					int			iNameEnd = strAfterText.IndexOf(strHandleMarker);
+					int			iRestLength = strAfterText.Length - iNameEnd;
 					// Everything from #|# onward is removed, leaving only the app name.
-					m_strApplicationName = stemp.Remove (iNameEnd, iEndc);
-					m_strWindowHandle = a_strSource.Substring(s2.Length + iStart, iEnd1 - iStart - s2.Length);
-					m_strWindowText = a_strSource.Remove(iEnd, a_strSource.Length - iEnd);
-					m_iPID = Convert.ToInt32 ( a_strSource.Substring ( s3.Length + iEnd1 ) );
+					m_strApplicationName = strAfterText.Remove (iNameEnd, iRestLength);
+					m_strWindowHandle = a_strSource.Substring(strHandleMarker.Length + iHandleMarker, iPidMarker - iHandleMarker - strHandleMarker.Length);
+					m_strWindowText = a_strSource.Remove(iAppMarker, a_strSource.Length - iAppMarker);
+					m_iPID = Convert.ToInt32 ( a_strSource.Substring ( strPidMarker.Length + iPidMarker ) );
 					m_strName = a_strSource;
 				}
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{
                 // Parse failures are swallowed on purpose, so a half-built object can still be
                 // returned.
-                string strAssert = ex.Message;
                 // If we perform a hide application, after hiding the application, we check 
                 // whether the application is still present in the window handlers list. 
                 // The window will be till the window handle is first obtained. So, the 
