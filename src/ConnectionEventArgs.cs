@@ -3,7 +3,7 @@ using System;
 namespace EvbeVel
 {
 	/// <summary>
-	/// Summary description for ConnectionStatusChangedArgs.
+	/// Summary description for ConnectionEventArgs.
 	/// </summary>
 	public class ConnectionEventArgs : EventArgs
 	{
