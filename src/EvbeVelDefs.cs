@@ -4,7 +4,7 @@ using Microsoft.Win32;
 namespace EvbeVel
 {
 	/// <summary>
-	/// Summary description for CommonDefs.
+	/// Summary description for EvbeVelDefs.
 	/// </summary>
 	public struct EvbeVelDefs
 	{
@@ -806,14 +806,14 @@ namespace EvbeVel
 			{
                 // The value is read before the key is closed. It cannot be read from a closed key,
                 // so this order must stay.
-                object test = tmp.GetValue("InstalledProduct");
+                object installedProduct = tmp.GetValue("InstalledProduct");
 				tmp.Close();
 				tmp.Dispose();
 
 				// A value stored as a non-string registry type makes "as string" yield null.
 				// string.Compare with a null first argument returns non-zero, so such values fall
 				// back without throwing. The comparison is case-sensitive.
-				if( test != null && string.Compare( test as string, "SVA" ) == 0 )
+				if( installedProduct != null && string.Compare( installedProduct as string, "SVA" ) == 0 )
 				{
 					return "Software\\SyneNia\\Assist\\TeamLeader";
 				}

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace EvbeVel
 {
 	/// <summary>
-	/// Summary description for SYNEVELStreamerServer.
+	/// Summary description for StreamerServer.
 	/// </summary>
 	[Serializable]
 	public class StreamerServer
@@ -78,7 +78,7 @@ namespace EvbeVel
 	}
 
 	/// <summary>
-	/// Summary description for SYNEVELStreamer.
+	/// Summary description for SYNEVELStreamFile.
 	/// </summary>
 	[Serializable]
 	public class SYNEVELStreamFile
@@ -113,7 +113,7 @@ namespace EvbeVel
 	}
 
 	/// <summary>
-	/// Summary description for SYNEVELStreamerInfo.
+	/// Summary description for SYNEVELStreamStatus.
 	/// </summary>
 	[Serializable]
 	public class SYNEVELStreamStatus
@@ -261,23 +261,23 @@ namespace EvbeVel
 		/// <summary>
 		/// to get the AppName
 		/// </summary>
-		public string get_AppName(int value)
+		public string get_AppName(int index)
 		{
 			// The index refers to sorted key order, not the order of insertion.
-			return GetKey(value) as string;
+			return GetKey(index) as string;
 		}
 				
 		/// <summary>
 		/// To get the AppTitle
 		/// </summary>
 		[System.Runtime.CompilerServices.IndexerName("AppTitle")]
-		public string this[int value]
+		public string this[int index]
 		{
 			get
 			{
 				// The indexer is exposed under the name AppTitle and returns the value at the
 				// sorted index, or null if it is not a string.
-				return GetByIndex(value) as string;
+				return GetByIndex(index) as string;
 			}
 		}
 	}
